@@ -30,19 +30,18 @@ namespace CustomDrawnFileDialog
             this.Resize += new EventHandler(CustomFileDialog_Resize);
 
             btLevelUp.FlatStyle = FlatStyle.Popup;
-            // The icon paths are relative to the process working directory, and Image.FromFile
-            // throws if a file is missing, so construction fails when the folder is not beside the
-            // working directory.
-            btLevelUp.Image = Image.FromFile(@"folderdialogicons\levelup.gif");
+            // The icons are loaded from the folderdialogicons folder beside the application, whatever
+            // the working directory. Image.FromFile throws if a file is missing.
+            btLevelUp.Image = Image.FromFile(Path.Combine(Application.StartupPath, "folderdialogicons", "levelup.gif"));
 
             cbNewFolder.FlatStyle = FlatStyle.Popup;
-            cbNewFolder.Image = Image.FromFile(@"folderdialogicons\newfolder.gif");
+            cbNewFolder.Image = Image.FromFile(Path.Combine(Application.StartupPath, "folderdialogicons", "newfolder.gif"));
 
             // Defaults to true. DoNavigate only re-reads a typed directory while this is set.
             CheckFileExists = true;
 
             cbBack.FlatStyle = FlatStyle.Popup;
-            cbBack.Image = Image.FromFile(@"folderdialogicons\back.gif");
+            cbBack.Image = Image.FromFile(Path.Combine(Application.StartupPath, "folderdialogicons", "back.gif"));
         }
 
         void m_CustomListView_SelectedIndexChanged(object sender, EventArgs e)

@@ -1,0 +1,9 @@
+namespace CustomDrawnFileDialog
+{
+    using System.Windows.Forms;
+
+    // Shows the preview of the clicked image file.
+    public class CustomPictureBox : PictureBox
+    {
+    }
+}
