@@ -81,7 +81,9 @@ namespace CustomDrawnFileDialog
             if (cliautvi.FileElement.IsDirectory == false)
             {
                 FileName = cliautvi.FileElement.FileName;
-                cobFileName.Text = FileName;
+                // With several items selected the box keeps their joined paths.
+                if (m_CustomListView.SingleItemSelected)
+                    cobFileName.Text = FileName;
             }
             if (Preview == true)
             {
