@@ -23,6 +23,11 @@ namespace CustomDrawnFileDialog
         {
             InitializeComponent();
 
+            // The designer panels only act as placeholders. The custom controls take over their
+            // location, size, docking, anchors and context menu, before a caller can set Preview.
+            SetControl(panel1, m_CustomPanel);
+            SetControl(panel2, m_CustomListView);
+
             m_CustomListView.DoubleClick += new EventHandler(m_CustomListView_DoubleClick);
             m_CustomListView.Click += new EventHandler(m_CustomListView_Click);
             m_CustomListView.MouseDown += new MouseEventHandler(m_CustomListView_MouseDown);
@@ -74,8 +79,10 @@ namespace CustomDrawnFileDialog
 
         void m_CustomListView_Click(object sender, EventArgs e)
         {
-            // Requires at least one selected item, because indexing [0] on an empty selection
-            // throws.
+            // A click that leaves nothing selected (Ctrl+click on the only selected item) does
+            // nothing.
+            if (m_CustomListView.ItemsSelected == false)
+                return;
             CListViewItem cliautvi = (CListViewItem)m_CustomListView.SelectedItems[0];
             // Directories leave FileName unchanged, so it keeps the last clicked file.
             if (cliautvi.FileElement.IsDirectory == false)
@@ -210,9 +217,10 @@ namespace CustomDrawnFileDialog
             }
             set
             {
-                // Every assignment runs the layout block below, whether the value is true or
-                // false, and each run shrinks the controls again.
+                // Only the first true lays out the picture box and shrinks the controls; false
+                // leaves the layout as it is.
                 m_CustomListView.Preview = value;
+                if (value && m_PictureBox.Parent == null)
                 {
                     m_PictureBox.Parent = this;
                     m_PictureBox.Dock = DockStyle.Right;
@@ -243,11 +251,6 @@ namespace CustomDrawnFileDialog
         {
             cobFileName.Text = FileName;
             cobSearchIn.DropDownStyle = ComboBoxStyle.DropDownList;
-
-            // The designer panels only act as placeholders. The custom controls take over their
-            // location, size, docking, anchors and context menu.
-            SetControl(panel1, m_CustomPanel);
-            SetControl(panel2, m_CustomListView);
 
             m_PictureBox.BorderStyle = BorderStyle.Fixed3D;
 
