@@ -16,8 +16,8 @@ namespace CustomDrawnFileDialog
             Assert.Equal(m_sDirectory, m_Dialog.ActualDirectory);
             Assert.Equal(new[] { "a.txt", "b.txt", "Ordner" }, Names());
             Assert.Equal(2, List.LargeImageList.Images.Count);
-            Assert.Equal(CustomListView.FolderImage, List.Items.Cast<ListViewItem>().First(i => i.Text == "Ordner").ImageIndex);
-            Assert.Equal(CustomListView.FileImage, List.Items.Cast<ListViewItem>().First(i => i.Text == "a.txt").ImageIndex);
+            Assert.Equal(CustomListView.FolderImage, Item("Ordner").ImageIndex);
+            Assert.Equal(CustomListView.FileImage, Item("a.txt").ImageIndex);
             Assert.Equal(6, Get<ComboBox>("cobSearchIn").Items.Count);
         }
 

@@ -57,12 +57,17 @@ namespace CustomDrawnFileDialog
             typeof(Control).GetMethod(sMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
         }
 
+        protected ListViewItem Item(String sName)
+        {
+            return List.Items.Cast<ListViewItem>().First(item => item.Text == sName);
+        }
+
         // A click on the named item; with bControl the other selected items stay selected.
         protected void ClickItem(String sName, bool bControl = false)
         {
             if (!bControl)
                 List.SelectedItems.Clear();
-            ListViewItem item = List.Items.Cast<ListViewItem>().First(i => i.Text == sName);
+            ListViewItem item = Item(sName);
             item.Selected = !bControl || !item.Selected;
             Raise(List, "OnClick", EventArgs.Empty);
         }
