@@ -199,6 +199,8 @@ namespace CustomDrawnFileDialog
         {
             if (m_CustomListView.DirectorySelected == false)
             {
+                // A file is chosen: a modally shown dialog hands OK to the caller, not Close's Cancel.
+                DialogResult = DialogResult.OK;
                 Close();
                 FileName = m_CustomListView.FirstSelectedFile;
             }

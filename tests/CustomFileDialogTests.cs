@@ -51,11 +51,12 @@ namespace CustomDrawnFileDialog
         [Fact]
         public void DoubleClickOnAFileEndsWithItsFullPath()
         {
-            ShowDialog(() =>
+            DialogResult result = ShowDialog(() =>
             {
                 ClickItem("b.txt");
                 Raise(List, "OnDoubleClick", EventArgs.Empty);
             });
+            Assert.Equal(DialogResult.OK, result);
             Assert.Equal(Path.Combine(m_sDirectory, "b.txt"), m_Dialog.FileName);
         }
 
