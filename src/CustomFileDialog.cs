@@ -295,7 +295,13 @@ namespace CustomDrawnFileDialog
 
         private void cbOpen_Click(object sender, EventArgs e)
         {
-            DoNavigate();
+            // A typed directory or ".." is moved into, and the dialog stays open.
+            if (DoNavigate())
+                return;
+            // Otherwise the name in the box is the chosen file. With several items selected the
+            // box holds their joined paths, and FileName keeps the name that a click gave it.
+            if (m_CustomListView.SelectedItems.Count <= 1)
+                FileName = cobFileName.Text;
             // Setting DialogResult closes a modally shown dialog and hands OK to the caller.
             DialogResult = DialogResult.OK;
         }
@@ -331,15 +337,17 @@ namespace CustomDrawnFileDialog
             }
         }
 
-        private void DoNavigate()
+        // Returns true when the typed text was taken as a directory to move to.
+        private bool DoNavigate()
         {
             // Empty input does nothing.
             if (string.IsNullOrEmpty(cobFileName.Text))
-                return;
+                return false;
             // The literal ".." moves one directory level up from the current one.
             if (cobFileName.Text == "..")
             {
                 m_CustomListView.ActualDirectory = PathNavigator.GetPreviousLevelDirectory(m_CustomListView.ActualDirectory);
+                return true;
             }
             else
             {
@@ -358,10 +366,12 @@ namespace CustomDrawnFileDialog
                             // Only text that names an existing directory is re-read. Any other
                             // text leaves the listing unchanged.
                             m_CustomListView.ReRead(cobFileName.Text);
+                            return true;
                         }
                     }
                 }
             }
+            return false;
         }
 
         private bool IsDirectory(String sFileName)

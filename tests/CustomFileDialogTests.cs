@@ -37,6 +37,24 @@ namespace CustomDrawnFileDialog
         }
 
         [Fact]
+        public void OpenMovesIntoATypedFolderAndEndsWithATypedName()
+        {
+            bool bShown = false;
+            DialogResult result = ShowDialog(() =>
+            {
+                Get<ComboBox>("cobFileName").Text = "Ordner";
+                Get<Button>("cbOpen").PerformClick();
+                bShown = m_Dialog.DialogResult == DialogResult.None;
+                Get<ComboBox>("cobFileName").Text = "neu.txt";
+                Get<Button>("cbOpen").PerformClick();
+            });
+            Assert.True(bShown);
+            Assert.Equal(Path.Combine(m_sDirectory, "Ordner"), m_Dialog.ActualDirectory);
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal("neu.txt", m_Dialog.FileName);
+        }
+
+        [Fact]
         public void CancelEndsWithCancelAndAnEmptyFileName()
         {
             DialogResult result = ShowDialog(() =>
