@@ -94,6 +94,9 @@ namespace CustomDrawnFileDialog
             }
             if (Preview == true)
             {
+                // The last scaled copy is no longer shown.
+                if (m_PictureBox.Image != null)
+                    m_PictureBox.Image.Dispose();
                 try
                 {
                     // Any file that cannot be loaded as an image, including folders and non-image
@@ -102,6 +105,8 @@ namespace CustomDrawnFileDialog
                     // Scales a copy to the picture box size, so the preview always fills the box
                     // whatever the source dimensions.
                     m_PictureBox.Image = new Bitmap(m_Image, m_PictureBox.Size);
+                    // The scaled copy is all the preview keeps: the source file is released.
+                    m_Image.Dispose();
                 }
                 catch (Exception)
                 {
@@ -233,6 +238,7 @@ namespace CustomDrawnFileDialog
                     // the box is 96 x 96. The shrink amount is then 96 + 30 = 126, which turns the
                     // 608-pixel list into 482.
                     m_PictureBox.Size = new Size((int)g.DpiX, (int)g.DpiY);
+                    g.Dispose();
 
                     int space = 30;
                     m_CustomListView.Width = m_CustomListView.Width - m_PictureBox.Width - space;
