@@ -83,11 +83,11 @@ namespace CustomDrawnFileDialog
             // nothing.
             if (m_CustomListView.ItemsSelected == false)
                 return;
-            CListViewItem cliautvi = (CListViewItem)m_CustomListView.SelectedItems[0];
+            CListViewItem item = (CListViewItem)m_CustomListView.SelectedItems[0];
             // Directories leave FileName unchanged, so it keeps the last clicked file.
-            if (cliautvi.FileElement.IsDirectory == false)
+            if (item.FileElement.IsDirectory == false)
             {
-                FileName = cliautvi.FileElement.FileName;
+                FileName = item.FileElement.FileName;
                 // With several items selected the box keeps their joined paths.
                 if (m_CustomListView.SingleItemSelected)
                     cobFileName.Text = FileName;
@@ -101,7 +101,7 @@ namespace CustomDrawnFileDialog
                 {
                     // Any file that cannot be loaded as an image, including folders and non-image
                     // files, falls into the catch and clears the preview.
-                    m_Image = Image.FromFile(cliautvi.FileElement.FullName);
+                    m_Image = Image.FromFile(item.FileElement.FullName);
                     // Scales a copy to the picture box size, so the preview always fills the box
                     // whatever the source dimensions.
                     m_PictureBox.Image = new Bitmap(m_Image, m_PictureBox.Size);
@@ -169,9 +169,9 @@ namespace CustomDrawnFileDialog
                     return null;
                 String[] result = new String[m_CustomListView.SelectedItems.Count];
                 int r = 0;
-                foreach (CListViewItem cliautvi in m_CustomListView.SelectedItems)
+                foreach (CListViewItem item in m_CustomListView.SelectedItems)
                 {
-                    result[r++] = cliautvi.FileElement.FullName;
+                    result[r++] = item.FileElement.FullName;
                 }
                 return result;
             }
