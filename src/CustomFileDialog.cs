@@ -407,7 +407,7 @@ namespace CustomDrawnFileDialog
 
         private bool ReturnOrEnterPressed(KeyEventArgs e)
         {
-            return ((e.KeyCode == Keys.Return) || (e.KeyCode == Keys.Return));
+            return ((e.KeyCode == Keys.Return) || (e.KeyCode == Keys.Enter));
         }
 
         private void öffnenToolStripMenuItem_Click(object sender, EventArgs e)
