@@ -384,8 +384,8 @@ namespace CustomDrawnFileDialog
         {
             // DirectoryInfo.Exists is false for files and nonexistent paths, so typed file names
             // never navigate.
-            DirectoryInfo fileInfo = new DirectoryInfo(sFileName);
-            return fileInfo.Exists;
+            DirectoryInfo directoryInfo = new DirectoryInfo(sFileName);
+            return directoryInfo.Exists;
         }
 
         private void cobFileName_SelectedIndexChanged(object sender, EventArgs e)
