@@ -316,7 +316,7 @@ namespace CustomDrawnFileDialog
             this.contextMenuStripItemSelected.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.öffnenToolStripMenuItem,
             this.umbenennenToolStripMenuItem});
-            this.contextMenuStripItemSelected.Name = "contextMenuStripNoItemSelected";
+            this.contextMenuStripItemSelected.Name = "contextMenuStripItemSelected";
             this.contextMenuStripItemSelected.Size = new System.Drawing.Size(149, 48);
             // 
             // öffnenToolStripMenuItem
